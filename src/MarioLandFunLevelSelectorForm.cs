@@ -813,6 +813,7 @@ namespace MarioLandFunLevelSelector.Forms
 
         private void materialCheckBoxHidePicture_CheckedChanged(object sender, EventArgs e)
         {
+            BackgroundImage = materialCheckBoxHidePicture.Checked ? null : Resources.backgroundPicture;
         }
     }
 }

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using MarioLandFunLevelSelector.Forms;
+
+namespace MarioLandFunLevelSelector
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// Der Haupteinstiegspunkt für die Anwendung.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MarioLandFunLevelSelectorForm());
+        }
+    }
+}

@@ -46,14 +46,12 @@ namespace MaterialSkin
     /// </summary>
     public class ColorScheme
     {
-        internal readonly Color PrimaryColor, DarkPrimaryColor, LightPrimaryColor, AccentColor, TextColor;
+        internal readonly Color PrimaryColor, DarkPrimaryColor, TextColor;
 
         public ColorScheme(Primary primary, Primary darkPrimary, Primary lightPrimary, Accent accent, TextShade textShade)
         {
             PrimaryColor = FromRgb((int)primary);
             DarkPrimaryColor = FromRgb((int)darkPrimary);
-            LightPrimaryColor = FromRgb((int)lightPrimary);
-            AccentColor = FromRgb((int)accent);
             TextColor = FromRgb((int)textShade);
         }
 

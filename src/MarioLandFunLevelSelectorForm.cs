@@ -199,6 +199,8 @@ namespace MarioLandFunLevelSelector.Forms
             }
             else
             {
+                // Dispose also removes the previous, hidden panel from Controls.
+                _aboutUserControl.Dispose();
                 _aboutUserControl = new AboutUserControl();
                 Controls.Add(_aboutUserControl);
                 _aboutUserControl.Visible = true;
@@ -393,13 +395,13 @@ namespace MarioLandFunLevelSelector.Forms
             };
 
             DialogResult dr = dialog.ShowDialog();
-            if (dr == DialogResult.OK)
+            if (dr == DialogResult.OK && string.Equals(Path.GetFileName(dialog.FileName), _exeName, StringComparison.OrdinalIgnoreCase))
             {
                 //Zurücksetzen
                 labelGetCurrentPath.Text = "";
                 // _getFileName keeps the full path for launching, but only the directory is saved.
-                // Load rebuilds the path from that directory and _exeName. The dialog filter
-                // accepts only that file name, so the rebuild finds the same file.
+                // Load rebuilds the path from that directory and _exeName. The filter only lists
+                // that file name and a typed name can differ, so a file of another name is not taken.
                 _getFileName = Path.GetFullPath(dialog.FileName);
                 _getFilePath = Path.GetDirectoryName(dialog.FileName);
 
@@ -468,7 +470,7 @@ namespace MarioLandFunLevelSelector.Forms
             {
                 // This builds the argument string "-map 1-1 .". The other level handlers differ
                 // only in the world-level pair, from 1-1 to 4-3.
-                Process.Start(_getFileName, _exeParameterPrefix + "1-1" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "1-1" + _exeParameterSufix)?.Dispose();
                 // Checking right away disables the level buttons before the next timer tick, so a
                 // quick second click cannot start another copy.
                 CheckProcess();
@@ -495,7 +497,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "1-2" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "1-2" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -517,7 +519,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "1-3" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "1-3" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -539,7 +541,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "2-1" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "2-1" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -561,7 +563,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "2-2" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "2-2" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -583,7 +585,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "2-3" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "2-3" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -605,7 +607,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "3-1" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "3-1" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -627,7 +629,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "3-2" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "3-2" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -650,7 +652,7 @@ namespace MarioLandFunLevelSelector.Forms
 
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "3-3" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "3-3" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -672,7 +674,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "4-1" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "4-1" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -694,7 +696,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "4-2" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "4-2" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -716,7 +718,7 @@ namespace MarioLandFunLevelSelector.Forms
         {
             try
             {
-                Process.Start(_getFileName, _exeParameterPrefix + "4-3" + _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterPrefix + "4-3" + _exeParameterSufix)?.Dispose();
                 CheckProcess();
             }
             catch (Exception)
@@ -752,7 +754,7 @@ namespace MarioLandFunLevelSelector.Forms
             {
                 // Only " ." is passed, with no map argument, so the game starts at its normal
                 // entry. The status is not refreshed here; the next timer tick does that.
-                Process.Start(_getFileName, _exeParameterSufix);
+                Process.Start(_getFileName, _exeParameterSufix)?.Dispose();
             }
             catch (Exception)
             {

@@ -417,6 +417,8 @@ namespace MarioLandFunLevelSelector.Forms
                 timerCheckProcess.Enabled = true;
                 timerCheckProcess.Start();
             }
+
+            dialog.Dispose();
         }
 
         private void materialRaisedButtonChangeTheme_Click(object sender, EventArgs e)

@@ -191,9 +191,7 @@ namespace MarioLandFunLevelSelector.Forms
 
         private void materialRaisedButtonAbout_Click(object sender, EventArgs e)
         {
-            bool b = true;
-
-            if (_aboutUserControl.Visible == b)
+            if (_aboutUserControl.Visible)
             {
                 _aboutUserControl.Visible = false;
             }
